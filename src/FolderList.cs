@@ -40,10 +40,8 @@ namespace NSFtoMBOXConverter
         /// </summary>
         public int Add(FolderList NewItem)
         {
-            FolderList Ptr = new FolderList();
-            Ptr = NewItem;
-            Ptr.Next = Head;
-            Head = Ptr;
+            NewItem.Next = Head;
+            Head = NewItem;
             return count++;
         }
 
